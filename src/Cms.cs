@@ -1,0 +1,149 @@
+using DwrUtility;
+using HtmlAgilityPack;
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+
+namespace LinkChecker
+{
+    internal class Cms
+    {
+        /// <summary>
+        /// 获取源代码里的可用链接
+        /// </summary>
+        internal static List<Lkn> Gl(string html, string url)
+        {
+            // An unparseable page address yields an empty list rather than an exception, so
+            // callers always get a list.
+            Uri u = ObjectExt.ToUri(url);
+            if (u == null)
+            {
+                return new List<Lkn>();
+            }
+
+            var doc = new HtmlDocument();
+            doc.LoadHtml(html);
+            var alist = doc.QuerySelectorAll(Vsr.Di);
+            var hostThis = Ghs(url);
+
+            var lkns = new List<Lkn>();
+            foreach (var a in alist)
+            {
+                var herfThis = a.Attributes[Vsr.Pf]?.Value;
+                // The ?. above leaves herfThis null when the anchor has no attribute named by
+                // Vsr.Pf.
+                if (herfThis.IsWhiteSpace())
+                {
+                    continue;
+                }
+                if (herfThis.IsEventHref())
+                {
+                    continue;
+                }
+                // Relative references are resolved against the page address before hosts are
+                // compared.
+                var realUrl = RelativeHelper.RelativePathToUrl(u, herfThis);
+                var host = Ghs(realUrl);
+                // Links whose reduced host equals the page's reduced host count as internal and
+                // are skipped. Subdomains of the same site therefore also drop out.
+                if (hostThis.IsEquals(host))
+                {
+                    continue;
+                }
+                var n = a.InnerText.Trim();
+                var rel = a.Attributes[Vsr.Px]?.Value;
+                // N compares the whole attribute value named by Vsr.Px against Vsr.Do, not each
+                // token in it.
+                var lkn = new Lkn { K = n, U = realUrl, N = rel.IsEquals(Vsr.Do) };
+                lkns.Add(lkn);
+            }
+            return lkns;
+        }
+
+        internal static string Ghs(string u)
+        {
+            // A match on this pattern is returned as the raw matched text, skipping the domain
+            // reduction below.
+            var ip = new System.Text.RegularExpressions.Regex(Vsr.Xd, System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+            var match = ip.Match(u);
+            if (match.Success)
+            {
+                return match.Value;
+            }
+
+            Uri uri = u.ToUri();
+            if (uri == null)
+            {
+                // An unparseable address is returned unchanged, so it can only equal an identical
+                // string.
+                return u;
+            }
+            var us = uri.Host;
+            var r = Td(us);
+            if (!r.IsWhiteSpace())
+            {
+                return r;
+            }
+            return Sd(us);
+        }
+        private static string Td(string h)
+        {
+            foreach (var item in Vsr.Yz.Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries).ToList())
+            {
+                var l = h.LastIndexOf(item, StringComparison.OrdinalIgnoreCase);
+                if (l > -1)
+                {
+                    var list = h.Split('.').ToList();
+                    // Only the last two labels are tested, so the suffix must sit at the end of
+                    // the host.
+                    var li = list.Skip(list.Count - 2).Take(2).ToList();
+                    if (li.Exists(p => ("." + p).IsEquals(item)))
+                    {
+                        var left = h.Substring(0, l);
+                        var right = h.Substring(l, h.Length - l);
+                        // Keeps the one label before the matched suffix plus the suffix itself,
+                        // dropping any further subdomains.
+                        return left.Split('.').LastOrDefault() + right;
+                    }
+                }
+            }
+            return null;
+        }
+
+        internal static string Sd(string u)
+        {
+            var list = u.Split('.').ToList();
+            var count = list.Count;
+            // One or two labels are returned as is, e.g. "example.com".
+            if (count <= 2)
+            {
+                return u;
+            }
+            if (count == 3)
+            {
+                var b = list[1].Length <= 3;
+                if (b)
+                {
+                    return u;
+                }
+                return string.Join(".", list.Skip(1).Take(2));
+            }
+            // Four or more labels drop only the first: "a.b.c.d" becomes "b.c.d".
+            list.Reverse();
+            return string.Join(".", list.Take(list.Count - 1).Reverse());
+        }
+
+
+        internal static void Ug()
+        {
+            // Cfg.Et is read as a tick count, so the page opens only once the current local time
+            // passes it.
+            var ts = DateTime.Now.Ticks > Cfg.Et.ToLong();
+            if (ts)
+            {
+                Process.Start(Vsr.Op);
+            }
+        }
+    }
+}
