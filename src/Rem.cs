@@ -9,6 +9,10 @@ namespace LinkChecker
     {
         internal Guid G { get; set; }
 
+        internal string K { get; set; }
+
+        internal string U { get; set; }
+
         internal string N { get; set; }
 
         internal string F { get; set; }
