@@ -12,14 +12,14 @@ namespace LinkChecker
         /// <summary>
         /// 获取源代码里的可用链接
         /// </summary>
-        internal static List<Lkn> Gl(string html, string url)
+        internal static List<Link> Gl(string html, string url)
         {
             // An unparseable page address yields an empty list rather than an exception, so
             // callers always get a list.
             Uri u = ObjectExt.ToUri(url);
             if (u == null)
             {
-                return new List<Lkn>();
+                return new List<Link>();
             }
 
             var doc = new HtmlDocument();
@@ -27,7 +27,7 @@ namespace LinkChecker
             var alist = doc.QuerySelectorAll(Vsr.Di);
             var hostThis = Ghs(url);
 
-            var lkns = new List<Lkn>();
+            var lkns = new List<Link>();
             foreach (var a in alist)
             {
                 var herfThis = a.Attributes[Vsr.Pf]?.Value;
@@ -53,9 +53,9 @@ namespace LinkChecker
                 }
                 var n = a.InnerText.Trim();
                 var rel = a.Attributes[Vsr.Px]?.Value;
-                // N compares the whole attribute value named by Vsr.Px against Vsr.Do, not each
+                // Marked compares the whole attribute value named by Vsr.Px against Vsr.Do, not each
                 // token in it.
-                var lkn = new Lkn { K = n, U = realUrl, N = rel.IsEquals(Vsr.Do) };
+                var lkn = new Link { Text = n, Url = realUrl, Marked = rel.IsEquals(Vsr.Do) };
                 lkns.Add(lkn);
             }
             return lkns;

@@ -13,7 +13,7 @@ namespace LinkChecker
         /// <summary>
         /// 完整的结果集
         /// </summary>
-        internal static List<Rem> Rs { get; set; }
+        internal static List<CheckResult> Rs { get; set; }
 
         /// <summary>
         /// 锁
@@ -21,9 +21,9 @@ namespace LinkChecker
         private static object Obj = new object();
 
         /// <summary>
-        /// Returns the row index that was updated, or -1 when Rs is null or no entry matches m.G.
+        /// Returns the row index that was updated, or -1 when Rs is null or no entry matches m.Id.
         /// </summary>
-        internal static int Sv(DataGridView dgv, Kum m, Rem res)
+        internal static int Sv(DataGridView dgv, CheckTask m, CheckResult res)
         {
             lock (Obj)
             {
@@ -33,7 +33,7 @@ namespace LinkChecker
                 }
                 // The index in Rs is used directly as the grid row index, so Rs and the grid rows
                 // must stay in the same order and count.
-                var rowIndex = Rs.FindIndex(p => p.G == m.G);
+                var rowIndex = Rs.FindIndex(p => p.Id == m.Id);
                 if (rowIndex > -1)
                 {
                     var dgvr = dgv.Rows[rowIndex];
@@ -43,20 +43,21 @@ namespace LinkChecker
                     {
                         return -1;
                     }
-                    // The grid cell's G must also equal res.G before anything is written, so a row
+                    // The grid cell's G must also equal res.Id before anything is written, so a row
                     // that has since shifted is left untouched.
-                    if (gcell.Value.ToString().ToGuid() == res.G)
+                    if (gcell.Value.ToString().ToGuid() == res.Id)
                     {
                         var fcell = dgvr.Cells["F"] as DataGridViewTextBoxCell;
                         var ncell = dgvr.Cells["N"] as DataGridViewTextBoxCell;
                         var ptcell = dgvr.Cells["Pt"] as DataGridViewTextBoxCell;
 
-                        fcell.Value = res.F;
-                        ncell.Value = res.N;
-                        ptcell.Value = res.Pt;
+                        fcell.Value = res.BackMark;
+                        ncell.Value = res.Mark;
+                        ptcell.Value = res.BackText;
 
-                        // The row turns coral when B is false or F is "是", and green otherwise.
-                        if (!res.B || res.F.IsEquals("是"))
+                        // The row turns coral when HasBackLink is false or BackMark is "是", and green
+                        // otherwise.
+                        if (!res.HasBackLink || res.BackMark.IsEquals("是"))
                         {
                             dgvr.DefaultCellStyle.BackColor = Color.Coral;
                             dgvr.DefaultCellStyle.SelectionBackColor = Color.Chocolate;

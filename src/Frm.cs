@@ -68,7 +68,7 @@ namespace LinkChecker
                 lblStatus.Text = "网址格式不正确";
                 return;
             }
-            List<Kum> kums;
+            List<CheckTask> kums;
             string host;
             try
             {
@@ -96,34 +96,34 @@ namespace LinkChecker
         /// <summary>
         /// 以链接填充结果集与表格，返回各行的检测任务
         /// </summary>
-        internal List<Kum> Fl(List<Lkn> lkns)
+        internal List<CheckTask> Fl(List<Link> lkns)
         {
             dgv.Rows.Clear();
-            Dvv.Rs = lkns.Select(p => new Rem { G = Guid.NewGuid(), K = p.K, U = p.U, N = p.N ? "是" : "否" }).ToList();
+            Dvv.Rs = lkns.Select(p => new CheckResult { Id = Guid.NewGuid(), Text = p.Text, Url = p.Url, Mark = p.Marked ? "是" : "否" }).ToList();
             foreach (var r in Dvv.Rs)
             {
-                dgv.Rows.Add(r.G.ToString(), r.K, r.U, r.N);
+                dgv.Rows.Add(r.Id.ToString(), r.Text, r.Url, r.Mark);
             }
-            return Dvv.Rs.Select((r, i) => new Kum { G = r.G, U = r.U, N = lkns[i].N }).ToList();
+            return Dvv.Rs.Select((r, i) => new CheckTask { Id = r.Id, Url = r.Url, Marked = lkns[i].Marked }).ToList();
         }
 
         /// <summary>
         /// 检测对方网站是否有指向 host 的反链
         /// </summary>
-        internal static Rem Ck(Kum m, string host)
+        internal static CheckResult Ck(CheckTask m, string host)
         {
-            Lkn back = null;
+            Link back = null;
             string pt;
             try
             {
-                back = Cms.Gl(Dl(m.U), m.U).Find(p => Cms.Ghs(p.U).IsEquals(host));
-                pt = back?.K;
+                back = Cms.Gl(Dl(m.Url), m.Url).Find(p => Cms.Ghs(p.Url).IsEquals(host));
+                pt = back?.Text;
             }
             catch (Exception ex)
             {
                 pt = ex.Message;
             }
-            return new Rem { G = m.G, B = back != null, F = back != null && back.N ? "是" : "否", N = m.N ? "是" : "否", Pt = pt };
+            return new CheckResult { Id = m.Id, HasBackLink = back != null, BackMark = back != null && back.Marked ? "是" : "否", Mark = m.Marked ? "是" : "否", BackText = pt };
         }
 
         private static string Dl(string url)

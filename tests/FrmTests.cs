@@ -27,34 +27,34 @@ namespace LinkChecker.Tests
         {
             using (var frm = new Frm())
             {
-                var kums = frm.Fl(new List<Lkn>
+                var kums = frm.Fl(new List<Link>
                 {
-                    new Lkn { K = "a", U = "http://a.example/" },
-                    new Lkn { K = "b", U = "http://b.example/", N = true },
-                    new Lkn { K = "c", U = "http://c.example/" },
-                    new Lkn { K = "d", U = "http://d.example/" },
+                    new Link { Text = "a", Url = "http://a.example/" },
+                    new Link { Text = "b", Url = "http://b.example/", Marked = true },
+                    new Link { Text = "c", Url = "http://c.example/" },
+                    new Link { Text = "d", Url = "http://d.example/" },
                 });
                 Assert.Equal(4, frm.dgv.Rows.Count);
                 Assert.Equal("是", frm.dgv.Rows[1].Cells["N"].Value);
 
-                Assert.Equal(0, Dvv.Sv(frm.dgv, kums[0], new Rem { G = kums[0].G, B = true, F = "否", N = "否", Pt = "back" }));
+                Assert.Equal(0, Dvv.Sv(frm.dgv, kums[0], new CheckResult { Id = kums[0].Id, HasBackLink = true, BackMark = "否", Mark = "否", BackText = "back" }));
                 var row = frm.dgv.Rows[0];
                 Assert.Equal("否", row.Cells["F"].Value);
                 Assert.Equal("back", row.Cells["Pt"].Value);
                 Assert.Equal(Color.Chartreuse, row.DefaultCellStyle.BackColor);
 
-                Dvv.Sv(frm.dgv, kums[1], new Rem { G = kums[1].G, B = true, F = "是" });
+                Dvv.Sv(frm.dgv, kums[1], new CheckResult { Id = kums[1].Id, HasBackLink = true, BackMark = "是" });
                 Assert.Equal(Color.Coral, frm.dgv.Rows[1].DefaultCellStyle.BackColor);
-                Dvv.Sv(frm.dgv, kums[2], new Rem { G = kums[2].G, B = false, F = "否" });
+                Dvv.Sv(frm.dgv, kums[2], new CheckResult { Id = kums[2].Id, HasBackLink = false, BackMark = "否" });
                 Assert.Equal(Color.Coral, frm.dgv.Rows[2].DefaultCellStyle.BackColor);
 
-                Assert.Equal(3, Dvv.Sv(frm.dgv, kums[3], new Rem { G = Guid.NewGuid(), B = true, F = "否", Pt = "x" }));
+                Assert.Equal(3, Dvv.Sv(frm.dgv, kums[3], new CheckResult { Id = Guid.NewGuid(), HasBackLink = true, BackMark = "否", BackText = "x" }));
                 Assert.Null(frm.dgv.Rows[3].Cells["Pt"].Value);
                 Assert.Equal(Color.Empty, frm.dgv.Rows[3].DefaultCellStyle.BackColor);
 
-                Assert.Equal(-1, Dvv.Sv(frm.dgv, new Kum { G = Guid.NewGuid() }, new Rem()));
+                Assert.Equal(-1, Dvv.Sv(frm.dgv, new CheckTask { Id = Guid.NewGuid() }, new CheckResult()));
                 Dvv.Rs = null;
-                Assert.Equal(-1, Dvv.Sv(frm.dgv, kums[0], new Rem { G = kums[0].G }));
+                Assert.Equal(-1, Dvv.Sv(frm.dgv, kums[0], new CheckResult { Id = kums[0].Id }));
             }
         }
 
@@ -63,12 +63,12 @@ namespace LinkChecker.Tests
         {
             using (var frm = new Frm())
             {
-                var kums = frm.Fl(new List<Lkn> { new Lkn { K = "x", U = "http://localhost:1/" } });
+                var kums = frm.Fl(new List<Link> { new Link { Text = "x", Url = "http://localhost:1/" } });
                 var rem = Frm.Ck(kums[0], "example.com");
                 Dvv.Sv(frm.dgv, kums[0], rem);
-                Assert.False(rem.B);
-                Assert.False(string.IsNullOrEmpty(rem.Pt));
-                Assert.Equal(rem.Pt, frm.dgv.Rows[0].Cells["Pt"].Value);
+                Assert.False(rem.HasBackLink);
+                Assert.False(string.IsNullOrEmpty(rem.BackText));
+                Assert.Equal(rem.BackText, frm.dgv.Rows[0].Cells["Pt"].Value);
                 Assert.Equal(Color.Coral, frm.dgv.Rows[0].DefaultCellStyle.BackColor);
             }
         }

@@ -3,18 +3,18 @@ namespace LinkChecker
     /// <summary>
     /// 链接
     /// </summary>
-    internal class Lkn
+    internal class Link
     {
         /// <summary>
         /// 链接文字
         /// </summary>
-        internal string K { get; set; }
+        internal string Text { get; set; }
 
         /// <summary>
         /// 链接地址
         /// </summary>
-        internal string U { get; set; }
+        internal string Url { get; set; }
 
-        internal bool N { get; set; }
+        internal bool Marked { get; set; }
     }
 }
