@@ -23,7 +23,7 @@ namespace LinkChecker
         {
             try
             {
-                Cms.Ug();
+                LinkHelper.Ug();
             }
             catch (Exception ex)
             {
@@ -72,8 +72,8 @@ namespace LinkChecker
             string host;
             try
             {
-                kums = Fl(Cms.Gl(Dl(url), url));
-                host = Cms.Ghs(url);
+                kums = Fl(LinkHelper.GetLinks(Dl(url), url));
+                host = LinkHelper.GetDomain(url);
             }
             catch (Exception ex)
             {
@@ -87,7 +87,7 @@ namespace LinkChecker
                 {
                     var rem = Ck(kums[i], host);
                     var s = "正在检测 " + (i + 1) + "/" + kums.Count;
-                    Invoke((Action)(() => { Dvv.Sv(dgv, kums[i], rem); lblStatus.Text = s; }));
+                    Invoke((Action)(() => { ResultGrid.ShowResult(dgv, kums[i], rem); lblStatus.Text = s; }));
                 }
                 Invoke((Action)(() => lblStatus.Text = "检测完成，共 " + kums.Count + " 个链接"));
             });
@@ -99,12 +99,12 @@ namespace LinkChecker
         internal List<CheckTask> Fl(List<Link> lkns)
         {
             dgv.Rows.Clear();
-            Dvv.Rs = lkns.Select(p => new CheckResult { Id = Guid.NewGuid(), Text = p.Text, Url = p.Url, Mark = p.Marked ? "是" : "否" }).ToList();
-            foreach (var r in Dvv.Rs)
+            ResultGrid.Results = lkns.Select(p => new CheckResult { Id = Guid.NewGuid(), Text = p.Text, Url = p.Url, Mark = p.Marked ? "是" : "否" }).ToList();
+            foreach (var r in ResultGrid.Results)
             {
                 dgv.Rows.Add(r.Id.ToString(), r.Text, r.Url, r.Mark);
             }
-            return Dvv.Rs.Select((r, i) => new CheckTask { Id = r.Id, Url = r.Url, Marked = lkns[i].Marked }).ToList();
+            return ResultGrid.Results.Select((r, i) => new CheckTask { Id = r.Id, Url = r.Url, Marked = lkns[i].Marked }).ToList();
         }
 
         /// <summary>
@@ -116,7 +116,7 @@ namespace LinkChecker
             string pt;
             try
             {
-                back = Cms.Gl(Dl(m.Url), m.Url).Find(p => Cms.Ghs(p.Url).IsEquals(host));
+                back = LinkHelper.GetLinks(Dl(m.Url), m.Url).Find(p => LinkHelper.GetDomain(p.Url).IsEquals(host));
                 pt = back?.Text;
             }
             catch (Exception ex)

@@ -27,14 +27,15 @@ namespace LinkChecker
         private static string _Op { get; set; }
 
         /// <summary>
-        /// Yz is split on '|' by Cms.Td, so its decoded text must keep that separator.
+        /// Yz is split on '|' by LinkHelper.GetSuffixDomain, so its decoded text must keep that
+        /// separator.
         /// </summary>
         internal static string Yz => _Yz ?? (_Yz = Obe.T(new Vos().Bv(), 31, 76));
 
         private static string _Yz { get; set; }
 
         /// <summary>
-        /// Xd is used as a regular expression pattern by Cms.Ghs.
+        /// Xd is used as a regular expression pattern by LinkHelper.GetDomain.
         /// </summary>
         internal static string Xd => _Xd ?? (_Xd = Obe.T(new Vos().Mb(), 18, 53));
 

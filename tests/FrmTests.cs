@@ -37,24 +37,24 @@ namespace LinkChecker.Tests
                 Assert.Equal(4, frm.dgv.Rows.Count);
                 Assert.Equal("是", frm.dgv.Rows[1].Cells["N"].Value);
 
-                Assert.Equal(0, Dvv.Sv(frm.dgv, kums[0], new CheckResult { Id = kums[0].Id, HasBackLink = true, BackMark = "否", Mark = "否", BackText = "back" }));
+                Assert.Equal(0, ResultGrid.ShowResult(frm.dgv, kums[0], new CheckResult { Id = kums[0].Id, HasBackLink = true, BackMark = "否", Mark = "否", BackText = "back" }));
                 var row = frm.dgv.Rows[0];
                 Assert.Equal("否", row.Cells["F"].Value);
                 Assert.Equal("back", row.Cells["Pt"].Value);
                 Assert.Equal(Color.Chartreuse, row.DefaultCellStyle.BackColor);
 
-                Dvv.Sv(frm.dgv, kums[1], new CheckResult { Id = kums[1].Id, HasBackLink = true, BackMark = "是" });
+                ResultGrid.ShowResult(frm.dgv, kums[1], new CheckResult { Id = kums[1].Id, HasBackLink = true, BackMark = "是" });
                 Assert.Equal(Color.Coral, frm.dgv.Rows[1].DefaultCellStyle.BackColor);
-                Dvv.Sv(frm.dgv, kums[2], new CheckResult { Id = kums[2].Id, HasBackLink = false, BackMark = "否" });
+                ResultGrid.ShowResult(frm.dgv, kums[2], new CheckResult { Id = kums[2].Id, HasBackLink = false, BackMark = "否" });
                 Assert.Equal(Color.Coral, frm.dgv.Rows[2].DefaultCellStyle.BackColor);
 
-                Assert.Equal(3, Dvv.Sv(frm.dgv, kums[3], new CheckResult { Id = Guid.NewGuid(), HasBackLink = true, BackMark = "否", BackText = "x" }));
+                Assert.Equal(3, ResultGrid.ShowResult(frm.dgv, kums[3], new CheckResult { Id = Guid.NewGuid(), HasBackLink = true, BackMark = "否", BackText = "x" }));
                 Assert.Null(frm.dgv.Rows[3].Cells["Pt"].Value);
                 Assert.Equal(Color.Empty, frm.dgv.Rows[3].DefaultCellStyle.BackColor);
 
-                Assert.Equal(-1, Dvv.Sv(frm.dgv, new CheckTask { Id = Guid.NewGuid() }, new CheckResult()));
-                Dvv.Rs = null;
-                Assert.Equal(-1, Dvv.Sv(frm.dgv, kums[0], new CheckResult { Id = kums[0].Id }));
+                Assert.Equal(-1, ResultGrid.ShowResult(frm.dgv, new CheckTask { Id = Guid.NewGuid() }, new CheckResult()));
+                ResultGrid.Results = null;
+                Assert.Equal(-1, ResultGrid.ShowResult(frm.dgv, kums[0], new CheckResult { Id = kums[0].Id }));
             }
         }
 
@@ -65,7 +65,7 @@ namespace LinkChecker.Tests
             {
                 var kums = frm.Fl(new List<Link> { new Link { Text = "x", Url = "http://localhost:1/" } });
                 var rem = Frm.Ck(kums[0], "example.com");
-                Dvv.Sv(frm.dgv, kums[0], rem);
+                ResultGrid.ShowResult(frm.dgv, kums[0], rem);
                 Assert.False(rem.HasBackLink);
                 Assert.False(string.IsNullOrEmpty(rem.BackText));
                 Assert.Equal(rem.BackText, frm.dgv.Rows[0].Cells["Pt"].Value);

@@ -7,12 +7,12 @@ using System.Linq;
 
 namespace LinkChecker
 {
-    internal class Cms
+    internal class LinkHelper
     {
         /// <summary>
         /// 获取源代码里的可用链接
         /// </summary>
-        internal static List<Link> Gl(string html, string url)
+        internal static List<Link> GetLinks(string html, string url)
         {
             // An unparseable page address yields an empty list rather than an exception, so
             // callers always get a list.
@@ -25,26 +25,26 @@ namespace LinkChecker
             var doc = new HtmlDocument();
             doc.LoadHtml(html);
             var alist = doc.QuerySelectorAll(Vsr.Di);
-            var hostThis = Ghs(url);
+            var hostThis = GetDomain(url);
 
-            var lkns = new List<Link>();
+            var links = new List<Link>();
             foreach (var a in alist)
             {
-                var herfThis = a.Attributes[Vsr.Pf]?.Value;
-                // The ?. above leaves herfThis null when the anchor has no attribute named by
+                var hrefThis = a.Attributes[Vsr.Pf]?.Value;
+                // The ?. above leaves hrefThis null when the anchor has no attribute named by
                 // Vsr.Pf.
-                if (herfThis.IsWhiteSpace())
+                if (hrefThis.IsWhiteSpace())
                 {
                     continue;
                 }
-                if (herfThis.IsEventHref())
+                if (hrefThis.IsEventHref())
                 {
                     continue;
                 }
                 // Relative references are resolved against the page address before hosts are
                 // compared.
-                var realUrl = RelativeHelper.RelativePathToUrl(u, herfThis);
-                var host = Ghs(realUrl);
+                var realUrl = RelativeHelper.RelativePathToUrl(u, hrefThis);
+                var host = GetDomain(realUrl);
                 // Links whose reduced host equals the page's reduced host count as internal and
                 // are skipped. Subdomains of the same site therefore also drop out.
                 if (hostThis.IsEquals(host))
@@ -56,12 +56,12 @@ namespace LinkChecker
                 // Marked compares the whole attribute value named by Vsr.Px against Vsr.Do, not each
                 // token in it.
                 var lkn = new Link { Text = n, Url = realUrl, Marked = rel.IsEquals(Vsr.Do) };
-                lkns.Add(lkn);
+                links.Add(lkn);
             }
-            return lkns;
+            return links;
         }
 
-        internal static string Ghs(string u)
+        internal static string GetDomain(string u)
         {
             // A match on this pattern is returned as the raw matched text, skipping the domain
             // reduction below.
@@ -80,14 +80,14 @@ namespace LinkChecker
                 return u;
             }
             var us = uri.Host;
-            var r = Td(us);
+            var r = GetSuffixDomain(us);
             if (!r.IsWhiteSpace())
             {
                 return r;
             }
-            return Sd(us);
+            return TrimSubdomain(us);
         }
-        private static string Td(string h)
+        private static string GetSuffixDomain(string h)
         {
             foreach (var item in Vsr.Yz.Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries).ToList())
             {
@@ -111,7 +111,7 @@ namespace LinkChecker
             return null;
         }
 
-        internal static string Sd(string u)
+        internal static string TrimSubdomain(string u)
         {
             var list = u.Split('.').ToList();
             var count = list.Count;

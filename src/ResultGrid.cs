@@ -8,32 +8,33 @@ namespace LinkChecker
     /// <summary>
     /// 数据
     /// </summary>
-    internal class Dvv
+    internal class ResultGrid
     {
         /// <summary>
         /// 完整的结果集
         /// </summary>
-        internal static List<CheckResult> Rs { get; set; }
+        internal static List<CheckResult> Results { get; set; }
 
         /// <summary>
         /// 锁
         /// </summary>
-        private static object Obj = new object();
+        private static object Locker = new object();
 
         /// <summary>
-        /// Returns the row index that was updated, or -1 when Rs is null or no entry matches m.Id.
+        /// Returns the row index that was updated, or -1 when Results is null or no entry matches
+        /// task.Id.
         /// </summary>
-        internal static int Sv(DataGridView dgv, CheckTask m, CheckResult res)
+        internal static int ShowResult(DataGridView dgv, CheckTask task, CheckResult res)
         {
-            lock (Obj)
+            lock (Locker)
             {
-                if (Rs == null)
+                if (Results == null)
                 {
                     return -1;
                 }
-                // The index in Rs is used directly as the grid row index, so Rs and the grid rows
-                // must stay in the same order and count.
-                var rowIndex = Rs.FindIndex(p => p.Id == m.Id);
+                // The index in Results is used directly as the grid row index, so Results and the grid
+                // rows must stay in the same order and count.
+                var rowIndex = Results.FindIndex(p => p.Id == task.Id);
                 if (rowIndex > -1)
                 {
                     var dgvr = dgv.Rows[rowIndex];
