@@ -49,13 +49,13 @@ namespace LinkChecker
 
         private void btnStart_Click(object sender, EventArgs e)
         {
-            Ck();
+            Check();
         }
 
         /// <summary>
         /// 检测输入网址的友情链接
         /// </summary>
-        internal void Ck()
+        internal void Check()
         {
             var url = txtUrl.Text.Trim();
             if (url.IsWhiteSpace())
@@ -68,11 +68,11 @@ namespace LinkChecker
                 lblStatus.Text = "网址格式不正确";
                 return;
             }
-            List<CheckTask> kums;
+            List<CheckTask> tasks;
             string host;
             try
             {
-                kums = Fl(LinkHelper.GetLinks(Dl(url), url));
+                tasks = Fill(LinkHelper.GetLinks(Download(url), url));
                 host = LinkHelper.GetDomain(url);
             }
             catch (Exception ex)
@@ -80,53 +80,62 @@ namespace LinkChecker
                 lblStatus.Text = ex.Message;
                 return;
             }
-            lblStatus.Text = "共 " + kums.Count + " 个链接，开始检测";
+            lblStatus.Text = "共 " + tasks.Count + " 个链接，开始检测";
             Task.Run(() =>
             {
-                for (var i = 0; i < kums.Count; i++)
+                for (var i = 0; i < tasks.Count; i++)
                 {
-                    var rem = Ck(kums[i], host);
-                    var s = "正在检测 " + (i + 1) + "/" + kums.Count;
-                    Invoke((Action)(() => { ResultGrid.ShowResult(dgv, kums[i], rem); lblStatus.Text = s; }));
+                    var result = CheckBackLink(tasks[i], host);
+                    var s = "正在检测 " + (i + 1) + "/" + tasks.Count;
+                    Invoke((Action)(() => { ResultGrid.ShowResult(dgv, tasks[i], result); lblStatus.Text = s; }));
                 }
-                Invoke((Action)(() => lblStatus.Text = "检测完成，共 " + kums.Count + " 个链接"));
+                Invoke((Action)(() => lblStatus.Text = "检测完成，共 " + tasks.Count + " 个链接"));
             });
         }
 
         /// <summary>
         /// 以链接填充结果集与表格，返回各行的检测任务
         /// </summary>
-        internal List<CheckTask> Fl(List<Link> lkns)
+        internal List<CheckTask> Fill(List<Link> links)
         {
             dgv.Rows.Clear();
-            ResultGrid.Results = lkns.Select(p => new CheckResult { Id = Guid.NewGuid(), Text = p.Text, Url = p.Url, Mark = p.Marked ? "是" : "否" }).ToList();
+            ResultGrid.Results = links.Select(p => new CheckResult
+            {
+                Id = Guid.NewGuid(), Text = p.Text, Url = p.Url, Mark = p.Marked ? "是" : "否"
+            }).ToList();
             foreach (var r in ResultGrid.Results)
             {
                 dgv.Rows.Add(r.Id.ToString(), r.Text, r.Url, r.Mark);
             }
-            return ResultGrid.Results.Select((r, i) => new CheckTask { Id = r.Id, Url = r.Url, Marked = lkns[i].Marked }).ToList();
+            return ResultGrid.Results
+                .Select((r, i) => new CheckTask { Id = r.Id, Url = r.Url, Marked = links[i].Marked }).ToList();
         }
 
         /// <summary>
         /// 检测对方网站是否有指向 host 的反链
         /// </summary>
-        internal static CheckResult Ck(CheckTask m, string host)
+        internal static CheckResult CheckBackLink(CheckTask task, string host)
         {
-            Link back = null;
-            string pt;
+            Link backLink = null;
+            string backText;
             try
             {
-                back = LinkHelper.GetLinks(Dl(m.Url), m.Url).Find(p => LinkHelper.GetDomain(p.Url).IsEquals(host));
-                pt = back?.Text;
+                backLink = LinkHelper.GetLinks(Download(task.Url), task.Url)
+                    .Find(p => LinkHelper.GetDomain(p.Url).IsEquals(host));
+                backText = backLink?.Text;
             }
             catch (Exception ex)
             {
-                pt = ex.Message;
+                backText = ex.Message;
             }
-            return new CheckResult { Id = m.Id, HasBackLink = back != null, BackMark = back != null && back.Marked ? "是" : "否", Mark = m.Marked ? "是" : "否", BackText = pt };
+            return new CheckResult
+            {
+                Id = task.Id, HasBackLink = backLink != null, BackMark = backLink != null && backLink.Marked ? "是" : "否",
+                Mark = task.Marked ? "是" : "否", BackText = backText
+            };
         }
 
-        private static string Dl(string url)
+        private static string Download(string url)
         {
             using (var wc = new WebClient { Encoding = Encoding.UTF8 })
             {

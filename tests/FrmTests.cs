@@ -13,10 +13,10 @@ namespace LinkChecker.Tests
             using (var frm = new Frm())
             {
                 frm.txtUrl.Text = " ";
-                frm.Ck();
+                frm.Check();
                 Assert.Equal("请输入网址", frm.lblStatus.Text);
                 frm.txtUrl.Text = "not a url";
-                frm.Ck();
+                frm.Check();
                 Assert.Equal("网址格式不正确", frm.lblStatus.Text);
                 Assert.Equal(0, frm.dgv.Rows.Count);
             }
@@ -27,7 +27,7 @@ namespace LinkChecker.Tests
         {
             using (var frm = new Frm())
             {
-                var kums = frm.Fl(new List<Link>
+                var tasks = frm.Fill(new List<Link>
                 {
                     new Link { Text = "a", Url = "http://a.example/" },
                     new Link { Text = "b", Url = "http://b.example/", Marked = true },
@@ -37,24 +37,26 @@ namespace LinkChecker.Tests
                 Assert.Equal(4, frm.dgv.Rows.Count);
                 Assert.Equal("是", frm.dgv.Rows[1].Cells["N"].Value);
 
-                Assert.Equal(0, ResultGrid.ShowResult(frm.dgv, kums[0], new CheckResult { Id = kums[0].Id, HasBackLink = true, BackMark = "否", Mark = "否", BackText = "back" }));
+                Assert.Equal(0, ResultGrid.ShowResult(frm.dgv, tasks[0],
+                    new CheckResult { Id = tasks[0].Id, HasBackLink = true, BackMark = "否", Mark = "否", BackText = "back" }));
                 var row = frm.dgv.Rows[0];
                 Assert.Equal("否", row.Cells["F"].Value);
                 Assert.Equal("back", row.Cells["Pt"].Value);
                 Assert.Equal(Color.Chartreuse, row.DefaultCellStyle.BackColor);
 
-                ResultGrid.ShowResult(frm.dgv, kums[1], new CheckResult { Id = kums[1].Id, HasBackLink = true, BackMark = "是" });
+                ResultGrid.ShowResult(frm.dgv, tasks[1], new CheckResult { Id = tasks[1].Id, HasBackLink = true, BackMark = "是" });
                 Assert.Equal(Color.Coral, frm.dgv.Rows[1].DefaultCellStyle.BackColor);
-                ResultGrid.ShowResult(frm.dgv, kums[2], new CheckResult { Id = kums[2].Id, HasBackLink = false, BackMark = "否" });
+                ResultGrid.ShowResult(frm.dgv, tasks[2], new CheckResult { Id = tasks[2].Id, HasBackLink = false, BackMark = "否" });
                 Assert.Equal(Color.Coral, frm.dgv.Rows[2].DefaultCellStyle.BackColor);
 
-                Assert.Equal(3, ResultGrid.ShowResult(frm.dgv, kums[3], new CheckResult { Id = Guid.NewGuid(), HasBackLink = true, BackMark = "否", BackText = "x" }));
+                Assert.Equal(3, ResultGrid.ShowResult(frm.dgv, tasks[3],
+                    new CheckResult { Id = Guid.NewGuid(), HasBackLink = true, BackMark = "否", BackText = "x" }));
                 Assert.Null(frm.dgv.Rows[3].Cells["Pt"].Value);
                 Assert.Equal(Color.Empty, frm.dgv.Rows[3].DefaultCellStyle.BackColor);
 
                 Assert.Equal(-1, ResultGrid.ShowResult(frm.dgv, new CheckTask { Id = Guid.NewGuid() }, new CheckResult()));
                 ResultGrid.Results = null;
-                Assert.Equal(-1, ResultGrid.ShowResult(frm.dgv, kums[0], new CheckResult { Id = kums[0].Id }));
+                Assert.Equal(-1, ResultGrid.ShowResult(frm.dgv, tasks[0], new CheckResult { Id = tasks[0].Id }));
             }
         }
 
@@ -63,12 +65,12 @@ namespace LinkChecker.Tests
         {
             using (var frm = new Frm())
             {
-                var kums = frm.Fl(new List<Link> { new Link { Text = "x", Url = "http://localhost:1/" } });
-                var rem = Frm.Ck(kums[0], "example.com");
-                ResultGrid.ShowResult(frm.dgv, kums[0], rem);
-                Assert.False(rem.HasBackLink);
-                Assert.False(string.IsNullOrEmpty(rem.BackText));
-                Assert.Equal(rem.BackText, frm.dgv.Rows[0].Cells["Pt"].Value);
+                var tasks = frm.Fill(new List<Link> { new Link { Text = "x", Url = "http://localhost:1/" } });
+                var result = Frm.CheckBackLink(tasks[0], "example.com");
+                ResultGrid.ShowResult(frm.dgv, tasks[0], result);
+                Assert.False(result.HasBackLink);
+                Assert.False(string.IsNullOrEmpty(result.BackText));
+                Assert.Equal(result.BackText, frm.dgv.Rows[0].Cells["Pt"].Value);
                 Assert.Equal(Color.Coral, frm.dgv.Rows[0].DefaultCellStyle.BackColor);
             }
         }
