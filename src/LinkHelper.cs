@@ -55,8 +55,7 @@ namespace LinkChecker
                 var rel = a.Attributes[Vsr.Px]?.Value;
                 // Marked compares the whole attribute value named by Vsr.Px against Vsr.Do, not each
                 // token in it.
-                var lkn = new Link { Text = n, Url = realUrl, Marked = rel.IsEquals(Vsr.Do) };
-                links.Add(lkn);
+                links.Add(new Link { Text = n, Url = realUrl, Marked = rel.IsEquals(Vsr.Do) });
             }
             return links;
         }
@@ -122,8 +121,7 @@ namespace LinkChecker
             }
             if (count == 3)
             {
-                var b = list[1].Length <= 3;
-                if (b)
+                if (list[1].Length <= 3)
                 {
                     return u;
                 }

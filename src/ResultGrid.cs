@@ -38,7 +38,7 @@ namespace LinkChecker
                 if (rowIndex > -1)
                 {
                     var dgvr = dgv.Rows[rowIndex];
-                    var gcell = dgvr.Cells["G"] as DataGridViewTextBoxCell;
+                    var gcell = dgvr.Cells["G"];
                     //检查一遍GUID
                     if (gcell.Value == null)
                     {
@@ -48,9 +48,9 @@ namespace LinkChecker
                     // that has since shifted is left untouched.
                     if (gcell.Value.ToString().ToGuid() == res.Id)
                     {
-                        var fcell = dgvr.Cells["F"] as DataGridViewTextBoxCell;
-                        var ncell = dgvr.Cells["N"] as DataGridViewTextBoxCell;
-                        var ptcell = dgvr.Cells["Pt"] as DataGridViewTextBoxCell;
+                        var fcell = dgvr.Cells["F"];
+                        var ncell = dgvr.Cells["N"];
+                        var ptcell = dgvr.Cells["Pt"];
 
                         fcell.Value = res.BackMark;
                         ncell.Value = res.Mark;
